@@ -118,9 +118,11 @@ namespace Svc_WebService.Stub {
             DateTime start = Time(parameter("StartTime"), "StartTime");
             DateTime end = Time(parameter("EndTime"), "EndTime");
             long logID = long.Parse(parameter("LogID"), CultureInfo.InvariantCulture);
-            return All("Records")
-                .Where(r => (long)r.Attribute("LogID") > logID && Time(r.Attribute("Time").Value, "Time") >= start && Time(r.Attribute("Time").Value, "Time") <= end)
-                .OrderBy(r => (long)r.Attribute("LogID"));
+            return from r in All("Records")
+                   let time = Time(r.Attribute("Time").Value, "Time")
+                   where (long)r.Attribute("LogID") > logID && time >= start && time <= end
+                   orderby (long)r.Attribute("LogID")
+                   select r;
         }
         
         private static DateTime Time(string value, string name) {
